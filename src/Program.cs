@@ -1,0 +1,137 @@
+using PABCSystem;
+using System;
+namespace c
+{
+  [ModuleDescriptor(3, "\u0010__RedirectIOMode\nPABCSystem\u000EPABCExtensions")]
+  public class Program
+  {
+    public static void Main()
+    {
+      ArrayStatistics.MinAverageCalculator.InitializeRuntime();
+      ArrayStatistics.MinAverageCalculator.EnsureArray();
+      ArrayStatistics.MinAverageCalculator.ReadElementsAndReport();
+      PABCSystem.PABCSystem.__FinalizeModule__();
+    }
+  }
+}
+namespace ArrayStatistics
+{
+  [Descriptor]
+  public partial class MinAverageCalculator
+  {
+    public static int CurrentIndex, MinimumValue, Sum;
+    public static bool IsInitialized;
+    public static void Placeholder()
+    {
+    }
+    public static void ReadElementsAndReport()
+    {
+      Sum = 0;
+      if (CurrentIndex == 1) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
+      PABCSystem.PABCSystem.Writeln("Укажите значения элементов");
+      int n2 = 11;
+      CurrentIndex = 1;
+      {
+        while (true)
+        {
+          PABCSystem.PABCSystem.Write("Число №", CurrentIndex, " = ");
+          PABCSystem.PABCSystem.Read(ref a.NullBasedArray[CurrentIndex - 1]);
+          if (CurrentIndex == 1) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
+          if (a.NullBasedArray[CurrentIndex - 1] < MinimumValue) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
+          Sum += a.NullBasedArray[CurrentIndex - 1];
+          if (CurrentIndex >= n2) break;
+          CurrentIndex++;
+        }
+      }
+      PABCSystem.PABCSystem.Writeln("Среднее арифметическое значение равно " + PABCSystem.PABCSystem.FormatValue((((double)(Sum)) / 11), 4, 2));
+      PABCSystem.PABCSystem.Writeln("Минимальное значение равно " + MinimumValue);
+      PABCSystem.PABCSystem.Readln();
+      PABCSystem.PABCSystem.Readln();
+    }
+    public static void InitializeRuntime()
+    {
+      if (!IsInitialized)
+      {
+        IsInitialized = true;
+        ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("locale", "ru");
+        ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("full_locale", "ru-RU");
+        __RedirectIOMode.__RedirectIOMode.__InitModule__();
+        PABCSystem.PABCSystem.__InitModule__();
+        PABCExtensions.PABCExtensions.__InitModule__();
+      }
+    }
+    public static void EnsureArray()
+    {
+      if ((object)a == null) a = new OneBasedArray();
+    }
+  }
+  public class DescriptorAttribute : System.Attribute
+  {
+    public DescriptorAttribute()
+    {
+    }
+  }
+}
+
+public class ModuleDescriptorAttribute : System.Attribute
+{
+  public string Names;
+  public int count;
+  public ModuleDescriptorAttribute(int a, string b)
+  {
+    count = a;
+    Names = b;
+  }
+}
+namespace ArrayStatistics
+{
+  public sealed partial class OneBasedArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
+  {
+    public OneBasedArray() => NullBasedArray = new int[UpperIndex];
+    static OneBasedArray()
+    {
+    }
+    private void _ObjectInit()
+    {
+    }
+    public OneBasedArray Clone()
+    {
+      OneBasedArray TResult;
+      TResult = new OneBasedArray();
+      System.Array.Copy(NullBasedArray, TResult.NullBasedArray, UpperIndex);
+      return TResult;
+    }
+    public System.Collections.IEnumerator GetEnumerator()
+    {
+      return NullBasedArray.GetEnumerator();
+    }
+    System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator()
+    {
+      return ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
+    }
+    public static bool operator ==(OneBasedArray a, OneBasedArray b)
+    {
+      for (int i = 0; i < UpperIndex; i++)
+        if (a.NullBasedArray[i] != b.NullBasedArray[i]) return false;
+      return true;
+    }
+    public static bool operator !=(OneBasedArray a, OneBasedArray b)
+    {
+      for (int i = 0; i < UpperIndex; i++)
+        if (a.NullBasedArray[i] != b.NullBasedArray[i]) return true;
+      return false;
+    }
+    [System.Runtime.CompilerServices.IndexerName("index")]
+    internal int this[int idx]
+    {
+    get
+    {
+      return NullBasedArray[idx - 1];
+    }
+    set
+    {
+      NullBasedArray[idx - 1] = value;
+    }
+    }
+  }
+}
