@@ -20,6 +20,7 @@ namespace ArrayStatistics
   public partial class MinAverageCalculator
   {
     public static int CurrentIndex, MinimumValue, Sum;
+    public static OneBasedArray a;
     public static bool IsInitialized;
     public static void Placeholder()
     {
@@ -87,6 +88,8 @@ namespace ArrayStatistics
 {
   public sealed partial class OneBasedArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public const int UpperIndex = 11;
+    public int[] NullBasedArray;
     public OneBasedArray() => NullBasedArray = new int[UpperIndex];
     static OneBasedArray()
     {
