@@ -20,7 +20,7 @@ namespace ArrayStatistics
   public partial class MinAverageCalculator
   {
     public static int CurrentIndex, MinimumValue, Sum;
-    public static OneBasedArray a;
+    public static OneBasedArray Elements;
     public static bool IsInitialized;
     public static void Placeholder()
     {
@@ -28,7 +28,7 @@ namespace ArrayStatistics
     public static void ReadElementsAndReport()
     {
       Sum = 0;
-      if (CurrentIndex == 1) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
+      if (CurrentIndex == 1) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
       PABCSystem.PABCSystem.Writeln("Укажите значения элементов");
       int n2 = 11;
       CurrentIndex = 1;
@@ -36,10 +36,10 @@ namespace ArrayStatistics
         while (true)
         {
           PABCSystem.PABCSystem.Write("Число №", CurrentIndex, " = ");
-          PABCSystem.PABCSystem.Read(ref a.NullBasedArray[CurrentIndex - 1]);
-          if (CurrentIndex == 1) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
-          if (a.NullBasedArray[CurrentIndex - 1] < MinimumValue) MinimumValue = a.NullBasedArray[CurrentIndex - 1];
-          Sum += a.NullBasedArray[CurrentIndex - 1];
+          PABCSystem.PABCSystem.Read(ref Elements.NullBasedArray[CurrentIndex - 1]);
+          if (CurrentIndex == 1) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
+          if (Elements.NullBasedArray[CurrentIndex - 1] < MinimumValue) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
+          Sum += Elements.NullBasedArray[CurrentIndex - 1];
           if (CurrentIndex >= n2) break;
           CurrentIndex++;
         }
@@ -63,7 +63,7 @@ namespace ArrayStatistics
     }
     public static void EnsureArray()
     {
-      if ((object)a == null) a = new OneBasedArray();
+      if ((object)Elements == null) Elements = new OneBasedArray();
     }
   }
   public class DescriptorAttribute : System.Attribute
@@ -78,10 +78,10 @@ public class ModuleDescriptorAttribute : System.Attribute
 {
   public string Names;
   public int count;
-  public ModuleDescriptorAttribute(int a, string b)
+  public ModuleDescriptorAttribute(int moduleCount, string moduleNames)
   {
-    count = a;
-    Names = b;
+    count = moduleCount;
+    Names = moduleNames;
   }
 }
 namespace ArrayStatistics
@@ -99,10 +99,10 @@ namespace ArrayStatistics
     }
     public OneBasedArray Clone()
     {
-      OneBasedArray TResult;
-      TResult = new OneBasedArray();
-      System.Array.Copy(NullBasedArray, TResult.NullBasedArray, UpperIndex);
-      return TResult;
+      OneBasedArray result;
+      result = new OneBasedArray();
+      System.Array.Copy(NullBasedArray, result.NullBasedArray, UpperIndex);
+      return result;
     }
     public System.Collections.IEnumerator GetEnumerator()
     {
