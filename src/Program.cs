@@ -30,7 +30,6 @@ namespace ArrayStatistics
       Sum = 0;
       if (CurrentIndex == 1) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
       PABCSystem.PABCSystem.Writeln("Укажите значения элементов");
-      int n2 = 11;
       CurrentIndex = 1;
       {
         while (true)
@@ -40,11 +39,11 @@ namespace ArrayStatistics
           if (CurrentIndex == 1) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
           if (Elements.NullBasedArray[CurrentIndex - 1] < MinimumValue) MinimumValue = Elements.NullBasedArray[CurrentIndex - 1];
           Sum += Elements.NullBasedArray[CurrentIndex - 1];
-          if (CurrentIndex >= n2) break;
+          if (CurrentIndex >= OneBasedArray.UpperIndex) break;
           CurrentIndex++;
         }
       }
-      PABCSystem.PABCSystem.Writeln("Среднее арифметическое значение равно " + PABCSystem.PABCSystem.FormatValue((((double)(Sum)) / 11), 4, 2));
+      PABCSystem.PABCSystem.Writeln("Среднее арифметическое значение равно " + PABCSystem.PABCSystem.FormatValue((double)Sum / OneBasedArray.UpperIndex, 4, 2));
       PABCSystem.PABCSystem.Writeln("Минимальное значение равно " + MinimumValue);
       PABCSystem.PABCSystem.Readln();
       PABCSystem.PABCSystem.Readln();
@@ -54,8 +53,8 @@ namespace ArrayStatistics
       if (!IsInitialized)
       {
         IsInitialized = true;
-        ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("locale", "ru");
-        ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("full_locale", "ru-RU");
+        PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+        PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
         __RedirectIOMode.__RedirectIOMode.__InitModule__();
         PABCSystem.PABCSystem.__InitModule__();
         PABCExtensions.PABCExtensions.__InitModule__();
@@ -99,8 +98,7 @@ namespace ArrayStatistics
     }
     public OneBasedArray Clone()
     {
-      OneBasedArray result;
-      result = new OneBasedArray();
+      OneBasedArray result = new OneBasedArray();
       System.Array.Copy(NullBasedArray, result.NullBasedArray, UpperIndex);
       return result;
     }
